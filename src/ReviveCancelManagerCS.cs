@@ -3,7 +3,6 @@ using UnityEngine.UI;
 
 public class ReviveCancelManagerCS : MonoBehaviour
 {
-	string Status="No Value";
 	public Game_Manager_CS GMCS;
 	public CollisionDetectorCS CDCS;
 	public Image MyImage;
@@ -47,10 +46,6 @@ public class ReviveCancelManagerCS : MonoBehaviour
 	
 	
 	
-	void OnGUIs()
-	{
-		GUI.Label(new Rect(Screen.width * 0.25f, Screen.height * 0.3f, 200, 40), "Status :" + Status);
-	}
 	
 	
 	
@@ -65,7 +60,6 @@ public class ReviveCancelManagerCS : MonoBehaviour
 	
 	public void grant_revive()
 	{
-		Status="On REvive Button Clicked";
 	
 	CDCS.OnRevive(); 
 	PlayerPrefs.SetInt( "REVIVED_NOW",1); 

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class CollisionDetectorCS : MonoBehaviour {
+	public void OnRevive () {
+		Time.timeScale = 1;
+	}
+}
