@@ -18,7 +18,7 @@ public class GunFire : MonoBehaviour {
 			Fire = false;			
 			// FireRate is seconds between shots.
 			NextFire = Time.time + FireRate;
-			GameObject bullet = (GameObject) Instantiate(BulletPrefab, transform.position, transform.rotation);
+			GameObject bullet = Instantiate(BulletPrefab, transform.position, transform.rotation);
 			// Straight down in world space, whatever the gun's rotation.
 			bullet.GetComponent<Rigidbody>().velocity = new Vector3(0, -BulletSpeed, 0);
 			Physics.IgnoreCollision(bullet.GetComponent<Collider>(), transform.root.GetComponent<Collider>());			
